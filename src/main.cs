@@ -40,7 +40,7 @@ namespace EasyTility
         Standby_Verify standby_verifyWindow = new Standby_Verify();
         Restart_verify restart_verifyWindow = new Restart_verify();
         About AboutWindow = new About();
-        Help HelpWindow = new Help();
+        Forms.Help HelpWindow = new Forms.Help();
         /// <summary>
         /// Constructed together with the other fields, before the constructor body runs.
         /// </summary>
