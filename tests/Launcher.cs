@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using EasyTility;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -44,10 +43,10 @@ namespace EasyTility.Tests
         }
 
         /// <summary>
-        /// Makes a new working folder holding Checkboxes.txt, and points CMD_LOG, which
-        /// stubs/cmd.exe writes to, into it.
+        /// Starts the main window in a new working folder that holds the given Checkboxes.txt,
+        /// with CMD_LOG, which stubs/cmd.exe writes to, pointing into it.
         /// </summary>
-        public static void NewFolder(string[] checkboxes)
+        public static main Start(string[] checkboxes)
         {
             string dir = Path.Combine(Path.GetTempPath(), "easytility-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -55,11 +54,6 @@ namespace EasyTility.Tests
             Environment.CurrentDirectory = dir;
             log = Path.Combine(dir, "cmd.log");
             Environment.SetEnvironmentVariable("CMD_LOG", log);
-        }
-
-        public static main Start(string[] checkboxes)
-        {
-            NewFolder(checkboxes);
             return Open();
         }
 

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using EasyTility;
 using Xunit;
 using static EasyTility.Tests.Launcher;
 
