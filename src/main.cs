@@ -71,15 +71,16 @@ namespace EasyTility
             {   
                 MessageBox.Show("You already have an instance running!");
                 this.Dispose();
+                return;
             }
            
-            // Relative path, resolved against the process's current directory. The file must exist
-            // and hold at least 18 lines in the order written by main_FormClosing. A missing line
-            // makes ReadLine return null, and the Equals call on it then throws.
-            StreamReader sr = new StreamReader("Checkboxes.txt");
+            // Relative path, resolved against the process's current directory. The lines come in
+            // the order written by main_FormClosing. A missing file, as on first launch, or a
+            // missing line reads as empty, so its tile keeps the designer default.
+            TextReader sr = File.Exists("Checkboxes.txt") ? (TextReader)new StreamReader("Checkboxes.txt") : new StringReader("");
             // The line order must match the write order exactly. Swapping two reads applies each
             // saved state to the wrong tile.
-            string calc = sr.ReadLine();
+            string calc = sr.ReadLine() ?? "";
             // Equals is an ordinal, case-sensitive match. A line that matches neither text leaves
             // the checkbox at its designer default, which is checked.
             if (calc.Equals("calculator hidden"))
@@ -93,7 +94,7 @@ namespace EasyTility
             {
                 chkbxCalc.Checked = true;
             }
-            string chkd = sr.ReadLine();
+            string chkd = sr.ReadLine() ?? "";
             if (chkd.Equals("chkdsk hidden"))
             {
                 chkbxChkDsk.Checked = false;
@@ -102,7 +103,7 @@ namespace EasyTility
             {
                 chkbxChkDsk.Checked = true;
             }
-            string cp = sr.ReadLine();
+            string cp = sr.ReadLine() ?? "";
             if (cp.Equals("control panel hidden"))
             {
                 chkbxControlPanel.Checked = false;
@@ -111,7 +112,7 @@ namespace EasyTility
             {
                 chkbxControlPanel.Checked = true;
             }
-            string df = sr.ReadLine();
+            string df = sr.ReadLine() ?? "";
             if (df.Equals("defrag hidden"))
             {
                 chkbxDefrag.Checked = false;
@@ -120,7 +121,7 @@ namespace EasyTility
             {
                 chkbxDefrag.Checked = true;
             }
-            string clean = sr.ReadLine();
+            string clean = sr.ReadLine() ?? "";
             if (clean.Equals("disc cleanup hidden"))
             {
                 chkbxCleanup.Checked = false;
@@ -129,7 +130,7 @@ namespace EasyTility
             {
                 chkbxCleanup.Checked = true;
             }
-            string hib = sr.ReadLine();
+            string hib = sr.ReadLine() ?? "";
             if (hib.Equals("hibernate hidden"))
             {
                 chkbxHibernate.Checked = false;
@@ -138,7 +139,7 @@ namespace EasyTility
             {
                 chkbxHibernate.Checked = true;
             }
-            string ex = sr.ReadLine();
+            string ex = sr.ReadLine() ?? "";
             if (ex.Equals("internet explorer hidden"))
             {
                 chkbxInternet.Checked = false;
@@ -147,7 +148,7 @@ namespace EasyTility
             {
                 chkbxInternet.Checked = true;
             }
-            string key = sr.ReadLine();
+            string key = sr.ReadLine() ?? "";
             if (key.Equals("keyboard hidden"))
             {
                 chkbxKeyboard.Checked = false;
@@ -156,7 +157,7 @@ namespace EasyTility
             {
                 chkbxKeyboard.Checked = true;
             }
-            string lo = sr.ReadLine();
+            string lo = sr.ReadLine() ?? "";
             if (lo.Equals("logoff hidden"))
             {
                 chkbxLogoff.Checked = false;
@@ -165,7 +166,7 @@ namespace EasyTility
             {
                 chkbxLogoff.Checked = true;
             }
-            string msc = sr.ReadLine();
+            string msc = sr.ReadLine() ?? "";
             if (msc.Equals("msconfig hidden"))
             {
                 chkbxMSConfig.Checked = false;
@@ -174,7 +175,7 @@ namespace EasyTility
             {
                 chkbxMSConfig.Checked = true;
             }
-            string not = sr.ReadLine();
+            string not = sr.ReadLine() ?? "";
             if (not.Equals("notepad hidden"))
             {
                 chkbxNotepad.Checked = false;
@@ -183,7 +184,7 @@ namespace EasyTility
             {
                 chkbxNotepad.Checked = true;
             }
-            string oul = sr.ReadLine();
+            string oul = sr.ReadLine() ?? "";
             if (oul.Equals("outlook express hidden"))
             {
                 chkbxOutlook.Checked = false;
@@ -192,7 +193,7 @@ namespace EasyTility
             {
                 chkbxOutlook.Checked = true;
             }
-            string pin = sr.ReadLine();
+            string pin = sr.ReadLine() ?? "";
             if (pin.Equals("ping hidden"))
             {
                 chkbxPing.Checked = false;
@@ -201,7 +202,7 @@ namespace EasyTility
             {
                 chkbxPing.Checked = true;
             }
-            string resta = sr.ReadLine();
+            string resta = sr.ReadLine() ?? "";
             if (resta.Equals("restart hidden"))
             {
                 chkbxRestart.Checked = false;
@@ -210,7 +211,7 @@ namespace EasyTility
             {
                 chkbxRestart.Checked = true;
             }
-            string shut = sr.ReadLine();
+            string shut = sr.ReadLine() ?? "";
             if (shut.Equals("shutdown hidden"))
             {
                 chkbxShutdown.Checked = false;
@@ -219,7 +220,7 @@ namespace EasyTility
             {
                 chkbxShutdown.Checked = true;
             }
-            string stand = sr.ReadLine();
+            string stand = sr.ReadLine() ?? "";
             if (stand.Equals("standby hidden"))
             {
                 chkbxStandby.Checked = false;
@@ -228,7 +229,7 @@ namespace EasyTility
             {
                 chkbxStandby.Checked = true;
             }
-            string sys = sr.ReadLine();
+            string sys = sr.ReadLine() ?? "";
             if (sys.Equals("system restore hidden"))
             {
                 chkbxSystemRestore.Checked = false;
@@ -237,7 +238,7 @@ namespace EasyTility
             {
                 chkbxSystemRestore.Checked = true;
             }
-            string win = sr.ReadLine();
+            string win = sr.ReadLine() ?? "";
             if (win.Equals("windows explorer hidden"))
             {
                 chkbxWindowsExplorer.Checked = false;
@@ -1046,6 +1047,7 @@ namespace EasyTility
                 sw.WriteLine("windows explorer hidden");
                 sw.Flush();
             }
+            sw.Close();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -1180,7 +1182,7 @@ namespace EasyTility
             {
                 // Location is normalised to backslashes before the compare against
                 // MainModule.FileName.
-                if (process.Id != current.Id && Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == current.MainModule.FileName)
+                if (process.Id != current.Id && Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
                 {
                     return process;
                 }

@@ -34,9 +34,8 @@ namespace EasyTility
             {
                 return;
             }
-            // pause runs only when ping exits with code 0, so a failed ping closes its console at
-            // once.
-            System.Diagnostics.Process.Start("cmd.exe", "/c ping "+pinginfo+" && pause");
+            // pause runs whatever ping's exit code, so the console stays open on a failed ping too.
+            System.Diagnostics.Process.Start("cmd.exe", "/c ping "+pinginfo+" & pause");
             pingtxtbox.Clear();
             Close();
         }
@@ -55,7 +54,7 @@ namespace EasyTility
                 {
                     return;
                 }
-                System.Diagnostics.Process.Start("cmd.exe", "/c ping " + pinginfo + " && pause");
+                System.Diagnostics.Process.Start("cmd.exe", "/c ping " + pinginfo + " & pause");
                 pingtxtbox.Clear();
                 Close();
             }

@@ -43,14 +43,17 @@ namespace EasyTility.Tests
         }
 
         /// <summary>
-        /// Starts the main window in a new working folder that holds the given Checkboxes.txt,
-        /// with CMD_LOG, which stubs/cmd.exe writes to, pointing into it.
+        /// Starts the main window in a new working folder that holds the given Checkboxes.txt, or
+        /// none for null, with CMD_LOG, which stubs/cmd.exe writes to, pointing into it.
         /// </summary>
         public static main Start(string[] checkboxes)
         {
             string dir = Path.Combine(Path.GetTempPath(), "easytility-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.WriteAllLines(Path.Combine(dir, "Checkboxes.txt"), checkboxes);
+            if (checkboxes != null)
+            {
+                File.WriteAllLines(Path.Combine(dir, "Checkboxes.txt"), checkboxes);
+            }
             Environment.CurrentDirectory = dir;
             log = Path.Combine(dir, "cmd.log");
             Environment.SetEnvironmentVariable("CMD_LOG", log);

@@ -28,6 +28,19 @@ namespace EasyTility.Tests
         }
 
         [Fact]
+        public void AMissingOrShortFileLeavesTheTilesItLacksShown()
+        {
+            using (main form = Start(null))
+            {
+                Assert.All(Tiles, name => Assert.True(Find<PictureBox>(form, name).Visible));
+            }
+            using (main form = Start(Shipped(1, "chkdsk hidden").Take(2).ToArray()))
+            {
+                Assert.Equal(Tiles.Where(name => name != "ChkDskpictureBox"), Tiles.Where(name => Find<PictureBox>(form, name).Visible));
+            }
+        }
+
+        [Fact]
         public void ALineThatIsNeitherVisibleNorHiddenLeavesTheTileShown()
         {
             using (main form = Start(Shipped(0, "calculator Hidden")))

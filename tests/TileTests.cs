@@ -49,7 +49,7 @@ namespace EasyTility.Tests
                 Assert.Equal("host;reboot", refused);
                 Assert.True(closed);
                 Assert.Equal("", box.Text);
-                Assert.Equal(new[] { "/c ping localhost && pause" }, Commands(1));
+                Assert.Equal(new[] { "/c ping localhost & pause" }, Commands(1));
             }
         }
 
@@ -69,7 +69,7 @@ namespace EasyTility.Tests
                     button.PerformClick();
                 });
                 Assert.True(closed);
-                Assert.Equal(new[] { "/c ping ::1 && pause" }, Commands(1));
+                Assert.Equal(new[] { "/c ping ::1 & pause" }, Commands(1));
             }
         }
 
