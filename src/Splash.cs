@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 
@@ -15,7 +14,7 @@ namespace EasyTility
         private void Splash_Load(object sender, EventArgs e)
         {
             // The picture box is docked to fill, so this image covers the whole borderless form.
-            SplashpictureBox.BackgroundImage = (Image)EasyTility.Resources.normal.w;
+            SplashpictureBox.BackgroundImage = EasyTility.Resources.normal.w;
         }
     }
 }

@@ -29,7 +29,7 @@ namespace EasyTility
 
         private void pingbtn_Click(object sender, EventArgs e)
         {
-            string pinginfo = pingtxtbox.Text.ToString();
+            string pinginfo = pingtxtbox.Text;
             if (!IsSafeHost(pinginfo))
             {
                 return;
@@ -49,7 +49,7 @@ namespace EasyTility
         {
             if (e.KeyCode == Keys.Enter)
             {
-                string pinginfo = pingtxtbox.Text.ToString();
+                string pinginfo = pingtxtbox.Text;
                 if (!IsSafeHost(pinginfo))
                 {
                     return;
