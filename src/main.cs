@@ -619,11 +619,10 @@ namespace EasyTility
 
                 // reposition the form 
                 Point tp = new Point(0, 0);
-                Point tg = this.Location;
                 // Example: the grab is at (40,10), the form is at (100,100), and the mouse is now
                 // at (45,12). The form moves to (105,102), which puts the cursor back at (40,10)
                 // within the panel.
-                tp.X = tg.X + (e.X - MouseDownX);
+                tp.X = this.Location.X + (e.X - MouseDownX);
                 tp.Y = this.Location.Y + (e.Y - MouseDownY);
 
                 this.Location = tp;
