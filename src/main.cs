@@ -565,12 +565,12 @@ namespace EasyTility
         /// <summary>
         /// The Exit tile has rollover and normal images only, with no pressed state.
         /// </summary>
-        private void ExitpictureBox1_MouseMove(object sender, MouseEventArgs e)
+        private void ExitpictureBox_MouseMove(object sender, MouseEventArgs e)
         {
             ExitpictureBox.BackgroundImage = global::EasyTility.Resources.roll.u;
         }
 
-        private void ExitpictureBox1_MouseLeave(object sender, EventArgs e)
+        private void ExitpictureBox_MouseLeave(object sender, EventArgs e)
         {
             ExitpictureBox.BackgroundImage = global::EasyTility.Resources.normal.u;
         }
@@ -1158,7 +1158,7 @@ namespace EasyTility
             System.Diagnostics.Process.Start("C:\\WINDOWS\\explorer");
         }
         
-        private void pictureBox1_Click(object sender, EventArgs e)//Hides the form
+        private void ExitpictureBox_Click(object sender, EventArgs e)//Hides the form
         {
             // This only hides the window. The process and tray icon stay alive, and no
             // configuration is written.
@@ -2080,9 +2080,9 @@ namespace EasyTility
             this.ExitpictureBox.Size = new System.Drawing.Size(100, 59);
             this.ExitpictureBox.TabIndex = 37;
             this.ExitpictureBox.TabStop = false;
-            this.ExitpictureBox.MouseLeave += new System.EventHandler(this.ExitpictureBox1_MouseLeave);
-            this.ExitpictureBox.Click += new System.EventHandler(this.pictureBox1_Click);
-            this.ExitpictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ExitpictureBox1_MouseMove);
+            this.ExitpictureBox.MouseLeave += new System.EventHandler(this.ExitpictureBox_MouseLeave);
+            this.ExitpictureBox.Click += new System.EventHandler(this.ExitpictureBox_Click);
+            this.ExitpictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ExitpictureBox_MouseMove);
             // 
             // toolStripSeparator1
             // 
